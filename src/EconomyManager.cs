@@ -54,7 +54,7 @@ public class EconomyManager {
         colonistBuilding.resourceMatrix.Electro = colonistBuilding.resourceMatrix.Electro.Multiply(Storage.Colonists);
         colonistBuilding.resourceMatrix.Weapons = colonistBuilding.resourceMatrix.Weapons.Multiply(Storage.Colonists);
         colonistBuilding.resourceMatrix.Credits = colonistBuilding.resourceMatrix.Credits.Multiply(Storage.Colonists);
-        colonistBuilding.resourceMatrix.Workdays.Multiply(Storage.Colonists);
+        colonistBuilding.resourceMatrix.Workdays = colonistBuilding.resourceMatrix.Workdays.Multiply(Storage.Colonists);
     }
         
     /// <summary>
