@@ -19,7 +19,7 @@ public class GuiManager : MonoBehaviour {
     /// <summary>
     /// The catalogue shown on the building buttons; a button's buttonIndex is its entry.
     /// </summary>
-    private static List<Building> shownList = new List<Building> ();
+    private static List<Building> shownList;
     /// <summary>
     /// The building waiting for a press on the map, or null when not placing.
     /// </summary>
