@@ -5,13 +5,12 @@ using UnityEngine;
 
 public class EngineHost
 {
-    public GuiManager gui;
     public GameObject mapCamera;
     public WaterTile tile;
 
     public EngineHost()
     {
-        gui = new GameObject("GuiManager").AddComponent<GuiManager>();
+        GuiManager gui = new GameObject("GuiManager").AddComponent<GuiManager>();
         gui.buildingButtons = new OnClickBuildingButton[11];
         for (int i = 0; i < gui.buildingButtons.Length; i++)
         {
