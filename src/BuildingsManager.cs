@@ -122,6 +122,9 @@ public class BuildingsManager {
         case Constants.BUILDING_TYPE.FactoryWeapons:
             m_PlacedWeaponFactories.Add (new FactoryWeapons ());
             break;
+        case Constants.BUILDING_TYPE.FarmFungus:
+            m_PlacedFungusFarms.Add (new FarmFungus ());
+            break;
         // The hydroculture type is stored as a FarmBiotope.
         case Constants.BUILDING_TYPE.FarmHydroculture:
             m_PlacedBiotopeFarms.Add (new FarmBiotope ());

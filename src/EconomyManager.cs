@@ -118,6 +118,9 @@ public class EconomyManager {
         foreach (Building building in Buildings.m_PlacedBiotopeFarms) {
             Storage.ProcessMaintain (building);
         }
+        foreach (Building building in Buildings.m_PlacedFungusFarms) {
+            Storage.ProcessMaintain (building);
+        }
         
 
         foreach (Building building in Buildings.m_PlacedFuelMines) {
@@ -193,6 +196,9 @@ public class EconomyManager {
         }
         
         foreach (Building building in Buildings.m_PlacedBiotopeFarms) {
+            Storage.ProcessProduction (building);
+        }
+        foreach (Building building in Buildings.m_PlacedFungusFarms) {
             Storage.ProcessProduction (building);
         }
         

@@ -3,7 +3,7 @@ using UnityEngine;
 public class FactoryElectronics : Factory{
 	/// <summary>
 	/// Electronics factory: its Electro row has a first component of 40 and a middle component of
-	/// 0.
+	/// 50.
 	/// </summary>
 	public FactoryElectronics(){
 		type = Constants.BUILDING_TYPE.FactoryElectronics;
@@ -15,7 +15,7 @@ public class FactoryElectronics : Factory{
 		resourceMatrix.Energy      = new ResourceVector(20,0,4);
 		resourceMatrix.Consume     = new ResourceVector(0,0,0);
 		resourceMatrix.Compounds   = new ResourceVector(200,0,4);
-		resourceMatrix.Electro     = new ResourceVector(40,0,0);
+		resourceMatrix.Electro     = new ResourceVector(40,50,0);
 		resourceMatrix.Weapons     = new ResourceVector(0,0,0);
 		resourceMatrix.Credits     = new ResourceVector(0,0,0);
 		resourceMatrix.Workdays    = new ResourceVector(500,0,2);

@@ -126,15 +126,20 @@ public class GameTests
     }
 
     [Fact]
-    public void ABuildingTypeWithNoCaseIsNotRecorded()
+    public void AFungusFarmIsRecordedAndAnElectronicsFactoryYieldsElectronics()
     {
         EngineHost host = NewGame();
         host.Play("Eco");
         host.Play("Building7");
         host.Play("map");
-
-        Assert.Empty(GuiManager.Economy.Buildings.m_PlacedFungusFarms);
+        Assert.Single(GuiManager.Economy.Buildings.m_PlacedFungusFarms);
         Assert.Empty(GuiManager.Economy.Buildings.m_PlacedBiotopeFarms);
+
+        host.Play("Building4");
+        host.Play("map");
+        Assert.Equal(100 - 40, GuiManager.Economy.Storage.Electro);
+        host.Play("frame");
+        Assert.Equal(60 + 50, GuiManager.Economy.Storage.Electro);
     }
 
     [Fact]
