@@ -24,8 +24,8 @@ public class EconomyManager {
     }
 
     /// <summary>
-    /// Upkeep runs before production, so this tick's output cannot pay this tick's upkeep; swapping
-    /// the calls changes which buildings get served when stock is short.
+    /// Upkeep runs before production. Stocks have no lower bound, so every placed building is
+    /// charged and produces whatever the stock holds.
     /// </summary>
     public void Update ()
     {

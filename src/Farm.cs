@@ -10,7 +10,7 @@ public class Farm : Building
     }
 	
 	/// <summary>
-	/// Empty Update still runs every frame for this component.
+	/// Empty; a building is a plain class, not a script, so nothing calls it each frame.
 	/// </summary>
 	public void Update () {
 	

@@ -122,10 +122,10 @@ public class StorageController
     /// </summary>
     public void Clear()
     {
-        /// Расходуемые ресурсы//Расходуемые ресурсы//Расходуемые ресурсы//Расходуемые ресурсы//Расходуемые ресурсы//Расходуемые ресурсы//
-        Ore = 0;
         // Clear zeroes every stock but leaves Limit at its current value. Credits is 0 after both
         // Clear and Reset.
+        /// Расходуемые ресурсы//Расходуемые ресурсы//Расходуемые ресурсы//Расходуемые ресурсы//Расходуемые ресурсы//Расходуемые ресурсы//
+        Ore = 0;
         Food = 0;
         Fuel = 0;
         Water = 0;
