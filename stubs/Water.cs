@@ -4,10 +4,10 @@ using UnityEngine;
 
 public class WaterRendererStandIn : MonoBehaviour
 {
-    public void WaterTileBeingRendered(Transform tr, Camera currentCam)
+    public void WaterTileBeingRendered(Transform tile, Camera camera)
     {
-        Debug.Log(GetType().Name + ": tile " + tr.gameObject.name + ", camera "
-            + (currentCam ? currentCam.gameObject.name : "none"));
+        Debug.Log(GetType().Name + ": tile " + tile.gameObject.name + ", camera "
+            + (camera ? camera.gameObject.name : "none"));
     }
 }
 
