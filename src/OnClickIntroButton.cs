@@ -19,8 +19,7 @@ public class OnClickIntroButton : MonoBehaviour {
     void OnClick()
     {
         // Looked up at click time, so IntroPanel must still be active then.
-        GameObject introPanel = GameObject.Find ("IntroPanel");
-        introPanel.SetActive (false);
+        GameObject.Find ("IntroPanel").SetActive (false);
         mapCamera.SetActive (true);
     }
 }
